@@ -1,0 +1,20 @@
+using System;
+
+using FennoNex.Material.DomainModule.Common;
+
+namespace FennoNex.Material.ServiceDataContract.Common
+{
+    /// <summary>
+    /// Does not derive from UserSecurityRequest, so it carries only DicTypeID.
+    /// </summary>
+    [Serializable]
+    public class GetDictionaryItemListRequest
+    {
+        public int DicTypeID { get; set; }
+    }
+
+    [Serializable]
+    public class GetDictionaryItemListResponse
+    {
+    }
+}

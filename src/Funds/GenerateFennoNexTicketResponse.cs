@@ -1,0 +1,11 @@
+using System;
+namespace FennoNex.Material.ServiceDataContract.Funds
+{
+    /// <summary>
+    /// This type has no members, so it serializes as an empty element.
+    /// </summary>
+    [Serializable]
+    public class GenerateFennoNexTicketResponse
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using FennoNex.Common.SOA;
+
+namespace FennoNex.Material.ServiceDataContract.Order
+{
+    [Serializable]
+    public class AgreeApplyRefundRequest : UserSecurityRequest
+    {
+        public string PayPwd { get; set; }
+
+        /// <summary>
+        /// Public field, not a property; it serializes under this exact name.
+        /// </summary>
+        public string OrderId;
+    }
+}

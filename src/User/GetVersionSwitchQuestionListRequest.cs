@@ -1,0 +1,13 @@
+using System;
+using FennoNex.Material.ServiceContract;
+
+namespace FennoNex.Material.ServiceDataContract.User
+{
+    /// <summary>
+    /// Adds nothing to UserSecurityRequest, so only the inherited members are sent.
+    /// </summary>
+    [Serializable]
+    public class GetVersionSwitchQuestionListRequest:UserSecurityRequest
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace FennoNex.Material.ServiceDataContract
+{
+    /// <summary>
+    /// Derived requests inherit the caller's user name and token from here.
+    /// </summary>
+    public class UserSecurityRequest
+    {
+        public string UserName { get; set; }
+
+        public string Token { get; set; }
+    }
+}
