@@ -1,6 +1,5 @@
 using System;
 
-using FennoNex.Material.DomainModule.Common;
 
 namespace FennoNex.Material.ServiceDataContract.Common
 {

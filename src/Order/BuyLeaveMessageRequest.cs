@@ -1,5 +1,4 @@
 using System;
-using FennoNex.Material.ServiceContract;
 using FennoNex.Common;
 using FennoNex.Material.DomainModule;
 

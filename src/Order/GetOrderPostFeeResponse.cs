@@ -1,4 +1,3 @@
-using FennoNex.Material.DomainModule.SystemConfig;
 using System;
 namespace FennoNex.Material.ServiceDataContract.Order
 {

@@ -1,5 +1,4 @@
 using System;
-using FennoNex.Material.ServiceContract;
 using FennoNex.Common;
 
 namespace FennoNex.Material.ServiceDataContract.Order

@@ -1,5 +1,4 @@
 using System;
-using FennoNex.Material.ServiceContract;
 
 namespace FennoNex.Material.ServiceDataContract.User
 {

@@ -1,7 +1,6 @@
 using System;
 using FennoNex.Material.DomainModule;
 using FennoNex.Material.DomainModule.Wares;
-using FennoNex.Material.ServiceContract;
 
 namespace FennoNex.Material.ServiceDataContract.Wares
 {

@@ -1,4 +1,3 @@
-using FennoNex.Common.Util;
 using FennoNex.Material.DomainModule.Wares;
 using System;
 

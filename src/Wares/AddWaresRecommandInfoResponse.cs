@@ -1,4 +1,3 @@
-using FennoNex.Common.Util;
 using System;
 
 namespace FennoNex.Material.ServiceDataContract.Wares

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FennoNex.Material.DomainModule.Common;
 
 using FennoNex.Material.DomainModule.Wares;
 

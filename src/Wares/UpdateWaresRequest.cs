@@ -2,7 +2,6 @@ using FennoNex.Material.DomainModule.Template;
 using FennoNex.Material.DomainModule.Wares;
 using System;
 using System.Collections.Generic;
-using FennoNex.Common.Util;
 
 namespace FennoNex.Material.ServiceDataContract.Wares
 {

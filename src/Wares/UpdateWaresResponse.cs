@@ -1,7 +1,6 @@
 using FennoNex.Material.DomainModule.Template;
 using FennoNex.Material.DomainModule.Wares;
 using System;
-using FennoNex.Common.Util;
 
 namespace FennoNex.Material.ServiceDataContract.Wares
 {
