@@ -3,21 +3,41 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
+using FennoNex.Common;
 using FennoNex.Material.DomainModule;
+using FennoNex.Material.ServiceDataContract.Order;
 using FennoNex.Material.ServiceDataContract.User;
 using Xunit;
 
 namespace FennoNex.Material.ServiceDataContract.Tests
 {
-    public class EnvelopeTests
+    public class XmlSerializerTests
     {
-        private static T RoundTrip<T>(T envelope, out string xml)
+        private static T RoundTrip<T>(T value, out string xml)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, envelope);
+            serializer.Serialize(writer, value);
             xml = writer.ToString();
             return (T)serializer.Deserialize(new StringReader(xml));
+        }
+
+        /// <summary>
+        /// A contract sent outside the envelopes keeps its values.
+        /// </summary>
+        [Fact]
+        public void SellerRefundRequestRoundTrips()
+        {
+            SellerRefundRequest request = new SellerRefundRequest
+            {
+                OrderId = "O-1001",
+                OperateType = FennoNexEnum.RefundOperationType.DisAgreeRefund
+            };
+
+            SellerRefundRequest read = RoundTrip(request, out _);
+
+            Assert.Equal("O-1001", read.OrderId);
+            Assert.Equal(FennoNexEnum.RefundOperationType.DisAgreeRefund, read.OperateType);
         }
 
         /// <summary>
