@@ -443,11 +443,11 @@ namespace FennoNex.Material.ServiceDataContract
             // The result holds the PREFIX strings as well as the entries. The order of the
             // returned fields is not guaranteed, so if two entries ever shared a name, the one
             // returned could vary.
-            FieldInfo[] properties = typeof(RequestType).GetFields();
+            FieldInfo[] fields = typeof(RequestType).GetFields();
 
             // Every call scans all public fields again through reflection. The cost of a lookup
             // grows with each entry added to the catalogue.
-            foreach (FieldInfo property in properties)
+            foreach (FieldInfo field in fields)
             {
                 // Declared outside the try so the comparison below can read the value only after
                 // the cast has succeeded.
@@ -459,7 +459,7 @@ namespace FennoNex.Material.ServiceDataContract
                 {
                     // For a static field, GetValue ignores the instance argument. The value read
                     // is the same whichever RequestType instance calls this.
-                    request = (RequestTypeStruct)property.GetValue(this);
+                    request = (RequestTypeStruct)field.GetValue(this);
                 }
                 catch
                 {
